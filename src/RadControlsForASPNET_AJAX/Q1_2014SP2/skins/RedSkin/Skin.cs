@@ -1,5 +1,3 @@
-#pragma warning disable 0169, 0414, 0649
-
 #region RadButton
 
 namespace Telerik.Web.UI.RedSkin
